@@ -628,6 +628,7 @@ namespace BravaTro
 			this.WriteRCounterLatchButton.Location = new Point(200, 435);
 			this.WriteRCounterLatchButton.Name = "WriteRCounterLatchButton";
 			this.WriteRCounterLatchButton.Text = "Write";
+			this.WriteRCounterLatchButton.Click += new System.EventHandler(this.WriteRCounterLatchButton_Click);
 
 			this.label35.AutoSize = true;
 			this.label35.Location = new Point(8, 465);
@@ -640,6 +641,7 @@ namespace BravaTro
 			this.WriteNCounterLatchButton.Location = new Point(200, 461);
 			this.WriteNCounterLatchButton.Name = "WriteNCounterLatchButton";
 			this.WriteNCounterLatchButton.Text = "Write";
+			this.WriteNCounterLatchButton.Click += new System.EventHandler(this.WriteNCounterLatchButton_Click);
 
 			this.label36.AutoSize = true;
 			this.label36.Location = new Point(8, 491);
@@ -652,14 +654,18 @@ namespace BravaTro
 			this.WriteFunctionLatchButton.Location = new Point(200, 487);
 			this.WriteFunctionLatchButton.Name = "WriteFunctionLatchButton";
 			this.WriteFunctionLatchButton.Text = "Write";
+			this.WriteFunctionLatchButton.Click += new System.EventHandler(this.WriteFunctionLatchButton_Click);
 
 			this.WriteAllButton.Location = new Point(290, 435);
 			this.WriteAllButton.Name = "WriteAllButton";
 			this.WriteAllButton.Text = "Write all";
+			this.WriteAllButton.Click += new System.EventHandler(this.WriteAllButton_Click);
 
 			this.StatusStrip.Items.AddRange(new ToolStripItem[] {this.StatusBarLabel});
 
 			this.StatusStrip.Name = "StatusStrip";
+
+			this.StatusBarLabel.Name = "StatusBarLabel";
 
 			this.ClientSize = new Size(640, 540);
 			this.Name = "Main_Form";

@@ -13,6 +13,9 @@ namespace BravaTro
 		private bool hexReady, SweepActive, HopActive;
 		private USBDeviceList USBDevices = new USBDeviceList(CyConst.DEVICES_CYUSB);
 
+		// Vendor request with which the adapter shifts a latch into the part.
+		private const byte WriteLatchRequest = 0xDD;
+
 		public Main_Form()
 		{
 			InitializeComponent();
@@ -111,6 +114,52 @@ namespace BravaTro
 		{
 			RFOutFreqBox.Text = Convert.ToString((double)NNumericBox.Value*PFDFreq/1000);
 			BuildRegisters();
+		}
+
+		// WRITE LATCHES ==============================
+		private void WriteRCounterLatchButton_Click(object sender, System.EventArgs e)
+		{
+			WriteLatch(Reg[0]);
+		}
+
+		private void WriteNCounterLatchButton_Click(object sender, System.EventArgs e)
+		{
+			WriteLatch(Reg[1]);
+		}
+
+		private void WriteFunctionLatchButton_Click(object sender, System.EventArgs e)
+		{
+			WriteLatch(Reg[2]);
+		}
+
+		private void WriteAllButton_Click(object sender, System.EventArgs e)
+		{
+			WriteLatch(Reg[2]);
+			WriteLatch(Reg[0]);
+			WriteLatch(Reg[1]);
+		}
+
+		// Sends one 24-bit latch, most significant byte first, to the first adapter.
+		private void WriteLatch(uint Latch)
+		{
+			CyUSBDevice Device = (USBDevices.Count > 0) ? USBDevices[0] as CyUSBDevice : null;
+			if(Device == null)
+			{
+				StatusBarLabel.Text = "No USB adapter connected";
+				return;
+			}
+
+			byte[] Buffer = {(byte)(Latch>>16), (byte)(Latch>>8), (byte)Latch};
+			int Length = Buffer.Length;
+			CyControlEndPoint Ctrl = Device.ControlEndPt;
+			Ctrl.Target = CyConst.TGT_DEVICE;
+			Ctrl.ReqType = CyConst.REQ_VENDOR;
+			Ctrl.Direction = CyConst.DIR_TO_DEVICE;
+			Ctrl.ReqCode = WriteLatchRequest;
+			Ctrl.Value = 0;
+			Ctrl.Index = 0;
+			if(!Ctrl.XferData(ref Buffer, ref Length))
+				StatusBarLabel.Text = "Write to the USB adapter failed";
 		}
 	}
 }

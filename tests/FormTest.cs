@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,6 +31,17 @@ namespace BravaTro.Tests
 		{
 			Get<TabControl>("MainTabs").SelectedTab = Get<TabPage>(Page);
 			Application.DoEvents();
+		}
+
+		// The lines that the stand-in board prints for the latches written while Act runs.
+		protected string[] Sent(Action Act)
+		{
+			TextWriter Was = Console.Out;
+			StringWriter Out = new StringWriter();
+			Console.SetOut(Out);
+			try{Act();}
+			finally{Console.SetOut(Was);}
+			return Out.ToString().Split(new[] {Environment.NewLine}, StringSplitOptions.RemoveEmptyEntries);
 		}
 
 		public void Dispose()
