@@ -512,6 +512,7 @@ namespace BravaTro
 			this.HopMHzRadio.Location = new Point(8, 18);
 			this.HopMHzRadio.Name = "HopMHzRadio";
 			this.HopMHzRadio.Text = "Frequency (MHz)";
+			this.HopMHzRadio.CheckedChanged += new System.EventHandler(this.HopMHzRadio_CheckedChanged);
 
 			this.HopNRadio.Location = new Point(8, 44);
 			this.HopNRadio.Name = "HopNRadio";

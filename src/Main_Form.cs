@@ -20,6 +20,8 @@ namespace BravaTro
 		{
 			InitializeComponent();
 			BuildRegisters();
+			HopFABox_TextChanged(this, EventArgs.Empty);
+			HopFBBox_TextChanged(this, EventArgs.Empty);
 		}
 
 		[STAThread]
@@ -114,6 +116,11 @@ namespace BravaTro
 		{
 			RFOutFreqBox.Text = Convert.ToString((double)NNumericBox.Value*PFDFreq/1000);
 			BuildRegisters();
+		}
+
+		private void HopMHzRadio_CheckedChanged(object sender, System.EventArgs e)
+		{
+			HoppingMHzPanel.Enabled = HopMHzRadio.Checked;
 		}
 
 		// WRITE LATCHES ==============================
