@@ -646,6 +646,8 @@ namespace BravaTro
 			int Delay = 0;
 
 			// Freq value-input method
+			// Each value starts at the default that its box is reset to, so a bad entry uses it.
+			Delay = 500;
 			try{Delay = Int32.Parse(HopDelayBox.Text);}
 			catch{MessageBox.Show("Invalid Delay input!\n\nEnter numeric values only.\n\nValue reset to default.","Invalid input",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
 					HopDelayBox.Text = (500).ToString();}
@@ -653,6 +655,7 @@ namespace BravaTro
 			if(HoppingMHzPanel.Enabled)
 			{
 				// Starting value, FA
+				StartVal = 1000.0;
 				try{StartVal = Double.Parse(HopFABox.Text);}
 				catch{MessageBox.Show("Invalid Start Frequency input!\n\nEnter numeric values only.\n\nValue reset to default.","Invalid input",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
 					HopFABox.Text = (1000).ToString();}
@@ -663,6 +666,7 @@ namespace BravaTro
 				}
 
 				// Stopping value, FB
+				StopVal = 2000.0;
 				try{StopVal = Double.Parse(HopFBBox.Text);}
 				catch{MessageBox.Show("Invalid Stop Frequency input!\n\nEnter numeric values only.\n\nValue reset to default.","Invalid input",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
 					HopFBBox.Text = (2000).ToString();}

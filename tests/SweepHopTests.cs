@@ -58,6 +58,21 @@ namespace BravaTro.Tests
 			AssertHops(Hop());
 		}
 
+		// The message for a bad stop frequency is answered, and the hop goes to the default 2000
+		// MHz that the box is reset to: N = 10000 = 1250 * 8 (N latch 4E201).
+		[Fact]
+		public void FrequencyHopWithABadStopHopsToTheDefault()
+		{
+			Get<TextBox>("HopFABox").Text = "900";
+			Get<TextBox>("HopFBBox").Text = "x";
+			Timer Ok = new Timer {Interval = 100};
+			Ok.Tick += delegate {Ok.Stop(); Application.OpenForms.Cast<Form>().Single(Box => Box != Form).Close();};
+			Ok.Start();
+			string[] Lines = Hop();
+			Assert.Equal("2000", Get<TextBox>("HopFBBox").Text);
+			Assert.Equal("request 0xDD: 04 E2 01", Lines[3]);
+		}
+
 		[Fact]
 		public void NHopAlternatesTheNLatchAndShowsTheFrequency()
 		{
