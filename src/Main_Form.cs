@@ -90,7 +90,7 @@ namespace BravaTro
 				Reg[2] |= (FL > 1 ? 1u : 0) << 11 | Bits(TimeoutBox, 12) | (PD > 1 ? 1u : 0) << 19;
 			else if(!HV)
 				Reg[2] |= (FL > 1 ? 1u : 0) << 10 | Bits(TimeoutBox, 11) | Bits(ChargePumpSetting1Box, 15)
-					| Bits(ChargePumpSetting2Box, 18) | (PD > 1 && !ADF41020.Checked ? 1u : 0) << 21;
+					| Bits(ChargePumpSetting2Box, 18) | (PD > 1 ? 1u : 0) << 21;
 			if(!NOnly && !Fixed)
 				Reg[2] |= Bits(PrescalerBox, 22);
 

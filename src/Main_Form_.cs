@@ -206,6 +206,7 @@ namespace BravaTro
 				ChargePumpSetting1Box.SelectedIndex = ((FunctionLatch>>15) & 7);
 				ChargePumpSetting2Box.SelectedIndex = ((FunctionLatch>>18) & 7);
 				PrescalerBox.SelectedIndex = ((FunctionLatch>>22) & 3);
+				PowerDownBox.SelectedIndex += ((FunctionLatch>>21) & 1);
 			}
 
 			if(ADF4110.Checked)		// + ADF4110 +

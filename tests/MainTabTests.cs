@@ -36,8 +36,8 @@ namespace BravaTro.Tests
 		[InlineData("ADF4002", "1100C8", "319401", "289E9A")]
 		// P = 16: B = 281, A = 4; prescaler code 1 in bits 22..23.
 		[InlineData("ADF4107", "1100C8", "211911", "689E9A")]
-		// N / 4 = 1125 = 70 * 16 + 5; no second power-down bit.
-		[InlineData("ADF41020", "1100C8", "204615", "489E9A")]
+		// N / 4 = 1125 = 70 * 16 + 5.
+		[InlineData("ADF41020", "1100C8", "204615", "689E9A")]
 		// Sync in bit 21 of the R latch.
 		[InlineData("ADF4112", "3100C8", "211911", "689E9A")]
 		// ABPW 1 -> 3, lock detect in N bit 22, CP setting 1 -> 7, one power-down bit, no fast lock.
