@@ -555,6 +555,12 @@ namespace BravaTro
 				SweepSpacingBox.Text = (1).ToString();
 				// Same skip as for a bad start value: the loop is not entered.
 				SweepStart = (SweepStop+1);}
+			// A spacing that is not positive never reaches the stop value, so it is reset to 1.
+			if(SweepSpacing <= 0.0)
+			{
+				SweepSpacing = 1.0;
+				SweepSpacingBox.Text = (1).ToString();
+			}
 
 			// DELAY
 			try{Delay = Int32.Parse(SweepDelayBox.Text);}
