@@ -237,6 +237,7 @@ namespace BravaTro
 				ChargePumpSetting1Box.SelectedIndex = ((FunctionLatch>>15) & 7);
 				ChargePumpSetting2Box.SelectedIndex = ((FunctionLatch>>18) & 7);
 				PowerDownBox.SelectedIndex += ((FunctionLatch>>21) & 1);
+				PrescalerBox.SelectedIndex = ((FunctionLatch>>22) & 3);
 			}
 
 			if(ADF4111.Checked)		// + ADF4111 +
@@ -267,6 +268,7 @@ namespace BravaTro
 				ChargePumpSetting1Box.SelectedIndex = ((FunctionLatch>>15) & 7);
 				ChargePumpSetting2Box.SelectedIndex = ((FunctionLatch>>18) & 7);
 				PowerDownBox.SelectedIndex += ((FunctionLatch>>21) & 1);
+				PrescalerBox.SelectedIndex = ((FunctionLatch>>22) & 3);
 			}
 
 			if(ADF4112.Checked)		// + ADF4112 +
@@ -297,6 +299,7 @@ namespace BravaTro
 				ChargePumpSetting1Box.SelectedIndex = ((FunctionLatch>>15) & 7);
 				ChargePumpSetting2Box.SelectedIndex = ((FunctionLatch>>18) & 7);
 				PowerDownBox.SelectedIndex += ((FunctionLatch>>21) & 1);
+				PrescalerBox.SelectedIndex = ((FunctionLatch>>22) & 3);
 			}
 
 			if(ADF4113.Checked)		// + ADF4113 +
@@ -327,6 +330,7 @@ namespace BravaTro
 				ChargePumpSetting1Box.SelectedIndex = ((FunctionLatch>>15) & 7);
 				ChargePumpSetting2Box.SelectedIndex = ((FunctionLatch>>18) & 7);
 				PowerDownBox.SelectedIndex += ((FunctionLatch>>21) & 1);
+				PrescalerBox.SelectedIndex = ((FunctionLatch>>22) & 3);
 			}
 
 			if(ADF4113HV.Checked)		// + ADF4113HV +
@@ -353,6 +357,7 @@ namespace BravaTro
 				ChargePump3StateBox.SelectedIndex = ((FunctionLatch>>8) & 1);
 				// Dividing by 7 maps 0 to 0 and 7 to 1. Codes 1..6 fall to 0.
 				ChargePumpSetting1Box.SelectedIndex = ((FunctionLatch>>15) & 7)/7;	// 0x0, 0x7 valid value
+				PrescalerBox.SelectedIndex = ((FunctionLatch>>22) & 3);
 			}
 
 			if(ADF4116.Checked)		// + ADF4116 +

@@ -84,5 +84,16 @@ namespace BravaTro.Tests
 				Assert.Equal(Indexes, Combos.Select(Name => Get<ComboBox>(Name).SelectedIndex));
 			}
 		}
+
+		// Prescaler code 2 (32/33) in bits 22..23 is shown, so the next rebuild keeps it.
+		[Fact]
+		public void DecodeShowsThePrescalerOfTheFunctionLatch()
+		{
+			Get<RadioButton>("ADF4113").Checked = true;
+			ShowTab("RegistersTab");
+			Get<TextBox>("FunctionHexBox").Text = "800002";
+			Get<Button>("TestFillButton").PerformClick();
+			Assert.Equal(2, Get<ComboBox>("PrescalerBox").SelectedIndex);
+		}
 	}
 }
